@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="SampleWebCloudService_WebRole.Global" Language="C#" %>
