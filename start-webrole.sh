@@ -5,7 +5,7 @@
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 site="$root/src"
-dotnet build -nologo -v quiet -clp:NoSummary "$site" >&2
+dotnet build -nologo -v quiet "$site" >&2
 
 run=$(mktemp -d)
 cat > "$run/nginx.conf" <<CONF
