@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
-# Starts the web role: builds it if needed, then serves src/ with fastcgi-mono-server4 on a local
-# FastCGI socket behind nginx on 127.0.0.1:8080. Prints the id of each process and the URL;
-# `kill` with those ids stops it. Table storage is started apart (see README.md).
+# Starts the web role: builds it if needed, then serves src/ (but not its build output in bin/ and
+# obj/) with fastcgi-mono-server4 on a local FastCGI socket behind nginx on 127.0.0.1:8080. Prints
+# the id of each process and the URL; `kill` with those ids stops it. Table storage is started
+# apart (see README.md).
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 site="$root/src"
@@ -19,6 +20,9 @@ http {
         listen 127.0.0.1:8080;
         root $site;
         index Default.aspx;
+        location ~ ^/(bin|obj)/ {
+            return 404;
+        }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

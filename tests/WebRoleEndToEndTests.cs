@@ -59,6 +59,8 @@ namespace SampleWebCloudService_WebRole.Tests
                 HttpResponseMessage response = await GetOnceServed(http);
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
                 Assert.Contains("<form method=\"post\" action=\"Default.aspx\" id=\"form1\">", await response.Content.ReadAsStringAsync());
+                // The build output beside the pages is not served.
+                Assert.Equal(HttpStatusCode.NotFound, (await http.GetAsync("http://127.0.0.1:8080/bin/SampleWebCloudService_WebRole.dll")).StatusCode);
 
                 var tables = new CloudTableClient(
                     new Uri("http://127.0.0.1:10002/devstoreaccount1"),
